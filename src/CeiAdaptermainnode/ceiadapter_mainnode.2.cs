@@ -1,9 +1,7 @@
 using System;
 using Ixvera.Proglibs.Dus;
-using Ixvera.Dvcprx.Media;
 using Ixvera.Dvcprx;
 using Ixvera.Dvcprx.Faic;
-using Ixvera.Proglibs.Pri;
 
 namespace CeiAdaptermainnode
 {
