@@ -218,7 +218,12 @@ namespace Ixvera.Faic.Core
                 mParticipants.TryGetValue(interfaceName, out participant);
                 mPeers.TryGetValue(from, out peer);
             }
-            if (participant == null || peer == null)
+            if (peer == null)
+            {
+                TransportError(new FormatException("FAIC message from peer '" + from + "', which is not in the topology"));
+                return;
+            }
+            if (participant == null)
             {
                 mHandler.MessageForUnregisteredInterface(mTransport.Id, interfaceName);
                 return;
