@@ -51,15 +51,13 @@ namespace Ixvera.Faic.Core
         protected Participant()
         {
             InterfaceName = GetType().GetCustomAttribute<InterfaceAttribute>(true).Name;
+            Versions = GetType().GetCustomAttributes<VersionAttribute>(true).Cast<IVersion>().ToArray();
             Faic.Instance.Register(this);
         }
 
         internal string InterfaceName { get; private set; }
 
-        internal IEnumerable<IVersion> Versions
-        {
-            get { return GetType().GetCustomAttributes<VersionAttribute>(true).Cast<IVersion>().ToArray(); }
-        }
+        internal IEnumerable<IVersion> Versions { get; private set; }
 
         public virtual void BoundTo(string otherPeer)
         {
