@@ -52,12 +52,18 @@ namespace Ixvera.Faic.Core
         {
             InterfaceName = GetType().GetCustomAttribute<InterfaceAttribute>(true).Name;
             Versions = GetType().GetCustomAttributes<VersionAttribute>(true).Cast<IVersion>().ToArray();
+            VersionText = string.Join(",", Versions.Select(v => v.Version));
             Faic.Instance.Register(this);
         }
 
         internal string InterfaceName { get; private set; }
 
         internal IEnumerable<IVersion> Versions { get; private set; }
+
+        /// <summary>
+        /// The versions as a bind and a signal carry them: comma-separated.
+        /// </summary>
+        internal string VersionText { get; private set; }
 
         public virtual void BoundTo(string otherPeer)
         {
@@ -183,8 +189,7 @@ namespace Ixvera.Faic.Core
         // A message is six lines: kind, sending peer, interface, signal, versions, payload.
         private void Transmit(Peer to, string kind, Participant participant, string signalName, string payload)
         {
-            string versions = string.Join(",", participant.Versions.Select(v => v.Version));
-            byte[] message = System.Text.Encoding.UTF8.GetBytes(string.Join("\n", kind, mLocalPeer.Name, participant.InterfaceName, signalName, versions, payload));
+            byte[] message = System.Text.Encoding.UTF8.GetBytes(string.Join("\n", kind, mLocalPeer.Name, participant.InterfaceName, signalName, participant.VersionText, payload));
             try
             {
                 mTransport.Send(to.EndPoint, message);
@@ -272,14 +277,13 @@ namespace Ixvera.Faic.Core
 
         private bool VersionAllowed(Participant participant, string from, string remoteVersions)
         {
-            IEnumerable<IVersion> local = participant.Versions;
-            if (string.Join(",", local.Select(v => v.Version)) == remoteVersions)
+            if (participant.VersionText == remoteVersions)
             {
                 return true;
             }
             IEnumerable<IVersion> remote = remoteVersions.Split(',').Select(v => new VersionAttribute { InterfaceName = participant.InterfaceName, Version = v }).ToArray();
             bool allowed;
-            mHandler.VersionMismatch(participant.InterfaceName, from, local, remote, out allowed);
+            mHandler.VersionMismatch(participant.InterfaceName, from, participant.Versions, remote, out allowed);
             return allowed;
         }
 
