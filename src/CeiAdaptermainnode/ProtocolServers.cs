@@ -15,7 +15,7 @@ namespace CeiAdaptermainnode
 		private IEngineEventFaicServer mFaicServer;
 		internal IEngineEventServer(Ixvera.IFace.Ceiadapterimainnode.IIEngineEventClient client)
 		{
-			// All four server wrappers share IpcServer.locker. Construction, binding, unbinding
+			// All five server wrappers share IpcServer.locker. Construction, binding, unbinding
 			// and termination of every interface therefore run one at a time across the whole
 			// adapter.
 			lock (IpcServer.locker)
